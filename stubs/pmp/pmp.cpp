@@ -98,8 +98,14 @@ BOTH(PMPFieldList, unsigned, GetFieldValueLength, (), auto f = field(o); return 
 BOTH(PMPFieldList, str, GetFieldIDAsString, (), auto f = field(o); return ret(f ? f->first : "");)
 BOTH(PMPFieldList, str, GetFieldValueAsString, (), auto f = field(o); return ret(f ? f->second : "");)
 BOTH(PMPFieldList, void, Clear, (), o->fields.clear(); o->cur = 0;)
-BOTH(PMPFieldList, unsigned, GetStorageSize, (), return (o->storage = fieldStorage(o->fields)).size();)
-BOTH(PMPFieldList, ptr, GetStorageAddress, (), o->storage = fieldStorage(o->fields); return &o->storage[0];)
+// The buffer stays where it is while the fields are unchanged, so its address and size pair up.
+static std::string& storage(PMPFieldList* o) {
+  std::string s = fieldStorage(o->fields);
+  if (s != o->storage) o->storage = s;
+  return o->storage;
+}
+BOTH(PMPFieldList, unsigned, GetStorageSize, (), return storage(o).size();)
+BOTH(PMPFieldList, ptr, GetStorageAddress, (), return &storage(o)[0];)
 BOTH(PMPFieldList, void, Append__SWIG_0, (, const char* ID, const char* value),
      NEED(ID, void()); NEED(value, void()); o->fields.emplace_back(ID, value);)
 BOTH(PMPFieldList, void, Append__SWIG_1, (, const char* id, unsigned idLength, const char* value, unsigned valueLength),
