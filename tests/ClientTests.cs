@@ -1,0 +1,144 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
+using PMPClientAPI;
+using Xunit;
+
+/// <summary>
+/// A director that overrides only OnUserEvent: the other events reach the native do-nothing handlers.
+/// </summary>
+class UserEventsOnly : PMPClientEventsDirector {
+  public readonly System.Collections.Concurrent.BlockingCollection<string> Seen = new System.Collections.Concurrent.BlockingCollection<string>();
+  public override void OnUserEvent(int eventID, int iParam32, long iParam64) { Seen.Add($"{eventID} {iParam32} {iParam64}"); }
+}
+
+public class ClientTests {
+  static PMPErrorValue Value(PMPErrorCodePtr err) {
+    using (err) return (PMPErrorValue)err.GetValue();
+  }
+
+  [Fact]
+  public void ClientOpensBeatsAndClosesThroughTheDirector() {
+    using (var server = new PmpServer())
+    using (var events = new Recorder())
+    using (var client = pmp.PMPCreateClient(events.GetCallback(), PMPEventModel.EM_WORKTHREAD)) {
+      Assert.True(client.Intialize());
+      using (var param = client.GetOpenParam()) {
+        param.SetServerAddress(server.Address);
+        param.SetUserName("alice");
+        param.SetSessionID("given-session");
+        Assert.Equal(PMPErrorValue.EV_OK, Value(client.Open()));
+        Assert.Equal("OnOpenning " + server.Address, events.Next());
+        Assert.Equal("OnOpen " + server.Address, events.Next());
+        Assert.True(client.IsOpenned());
+        Assert.Equal(PMPErrorValue.EV_OK, Value(client.HeartBeat()));
+        Assert.Equal("given-session", param.GetSessionID());
+        Assert.NotEqual("", param.GetConnectionID());
+      }
+      client.Close();
+      Assert.Equal("OnClose EV_OK", events.Next());
+      Assert.False(client.IsOpenned());
+      client.Terminate();
+      events.AssertNone();
+    }
+  }
+
+  [Fact]
+  public void OpenParametersAndProxyKeepEverySetting() {
+    using (var client = pmp.PMPCreateClient(null, PMPEventModel.EM_GUI))
+    using (var param = client.GetOpenParam())
+    using (var again = client.__ref__().GetOpenParam()) {
+      Assert.Equal(PMPConnectionType.CT_TCP, param.GetConnectionType());
+      Assert.Equal(10u, param.GetConnectTimeOut());
+      param.SetConnectionType(PMPConnectionType.CT_HTTP);
+      param.SetServerAddress("host:1");
+      param.SetUserName("u");
+      param.SetPassword("p");
+      param.SetRelogin(true);
+      param.SetLoginParam("lp");
+      param.SetTrustedCA("ca");
+      param.SetHeartBeatInterval(30);
+      param.SetEnableSSL(true);
+      param.SetConnectionID("c");
+      param.SetSessionID("s");
+      param.SetConnectTimeOut(5);
+      param.SetAutoReOpen(true);
+      param.SetAutoReLogin(true);
+      param.SetAutoReOpenInterval(7);
+      using (var proxy = param.GetProxy()) {
+        proxy.SetAddress("proxy:8080");
+        proxy.SetUserName("pu");
+        proxy.SetPassword("pp");
+        proxy.SetType(PMPProxyType.PT_SOCK5);
+      }
+      PMPClientOpenParam read = again.__ref__();
+      Assert.Equal(PMPConnectionType.CT_HTTP, read.GetConnectionType());
+      Assert.Equal("host:1 u p True lp ca 30 True c s 5 True True 7",
+                   string.Join(" ", read.GetServerAddress(), read.GetUserName(), read.GetPassword(), read.GetRelogin(), read.GetLoginParam(),
+                               read.GetTrustedCA(), read.GetHeartBeatInterval(), read.GetEnableSSL(), read.GetConnectionID(), read.GetSessionID(),
+                               read.GetConnectTimeOut(), read.GetAutoReOpen(), read.GetAutoReLogin(), read.GetAutoReOpenInterval()));
+      using (var proxy = read.GetProxy())
+        Assert.Equal("proxy:8080 pu pp PT_SOCK5", string.Join(" ", proxy.GetAddress(), proxy.GetUserName(), proxy.GetPassword(), proxy.GetType()));
+    }
+  }
+
+  [Fact]
+  public void UserEventsArriveInOrderWithTheirValues() {
+    using (var events = new UserEventsOnly())
+    using (var client = pmp.PMPCreateClient(events.GetCallback(), PMPEventModel.EM_GUI)) {
+      client.Intialize();
+      Assert.True(client.PostUserEvent((int)PMPEventID.EVID_USER, 1, 1L << 40));
+      Assert.True(client.PostUserEvent((int)PMPEventID.EVID_USER + 1, -2, -3));
+      string first, second;
+      Assert.True(events.Seen.TryTake(out first, TimeSpan.FromSeconds(10)));
+      Assert.True(events.Seen.TryTake(out second, TimeSpan.FromSeconds(10)));
+      Assert.Equal("100 1 1099511627776", first);
+      Assert.Equal("101 -2 -3", second);
+      client.Terminate();
+    }
+  }
+
+  [Fact]
+  public void OpenAndHeartBeatReportTheirErrors() {
+    int freePort;
+    var listener = new TcpListener(IPAddress.Loopback, 0);
+    listener.Start();
+    freePort = ((IPEndPoint)listener.LocalEndpoint).Port;
+    listener.Stop();
+
+    using (var events = new Recorder())
+    using (var client = pmp.PMPCreateClient(events.GetCallback(), PMPEventModel.EM_WORKTHREAD))
+    using (var param = client.GetOpenParam()) {
+      param.SetServerAddress("127.0.0.1:" + freePort);
+      Assert.Equal(PMPErrorValue.EV_INVALID_REQUEST, Value(client.Open()));
+      client.Intialize();
+      Assert.Equal(PMPErrorValue.EV_NOT_OPEN, Value(client.HeartBeat()));
+
+      using (var err = client.Open()) {
+        Assert.Equal((int)PMPErrorValue.EV_NOT_CONNECTED, err.GetValue());
+        Assert.Equal(PMPErrorCategory.EC_OS, err.GetCategory());
+        Assert.StartsWith("EC_OS EV_NOT_CONNECTED", pmp.PMPErrorCodeMessage(err));
+      }
+      Assert.Equal("OnOpenning 127.0.0.1:" + freePort, events.Next());
+      Assert.Equal("OnClose EV_NOT_CONNECTED", events.Next());
+      Assert.False(client.IsOpenned());
+
+      param.SetServerAddress("");
+      Assert.Equal(PMPErrorValue.EV_INVALID_PARAM, Value(client.Open()));
+
+      using (var server = new PmpServer()) {
+        param.SetServerAddress(server.Address);
+        Assert.Equal(PMPErrorValue.EV_OK, Value(client.Open()));
+        events.Next();
+        events.Next();
+      }
+      Assert.Equal("OnClose EV_NOT_CONNECTED", events.Next());
+      Assert.False(client.IsOpenned());
+      Assert.Equal(PMPErrorValue.EV_NOT_OPEN, Value(client.HeartBeat()));
+
+      client.Terminate();
+      Assert.False(client.PostUserEvent(100, 0, 0));
+      Assert.Throws<ArgumentNullException>(() => pmp.PMPErrorCodeMessage(null));
+    }
+  }
+}
