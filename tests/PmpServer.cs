@@ -62,9 +62,12 @@ public class Recorder : PMPClientEventsDirector {
     Add(() => {
       var text = $"OnMessage {msg.GetTopicName()} {msg.GetDayNum()} {msg.GetPageNum()} {(PMPErrorValue)msg.GetErrorCode().GetValue()}";
       for (PMPTopicDataPtr data = msg.GetFirstData(); !data.IsNull(); data = msg.GetNextData()) {
-        text += $" [{data.GetItemIndex()} {data.GetPageNum()} {data.GetFormat()}";
-        using (var fields = data.AsFieldList())
+        text += $" [{data.GetItemIndex()} {data.GetPageNum()} {data.GetFormat()} {data.GetTopicName()}";
+        using (var copy = data.Duplicate())
+        using (var fields = copy.AsFieldList()) {
+          if (data.GetSize() != fields.GetStorageSize()) text += " size differs";
           for (fields.First(); !fields.IsEof(); fields.Next()) text += $" {fields.GetFieldIDAsString()}={fields.GetFieldValueAsString()}";
+        }
         text += "]";
       }
       return text;
