@@ -3,6 +3,7 @@ using System.Net;
 using System.Net.Sockets;
 using PMPClientAPI;
 using Xunit;
+using static ErrorCodes;
 
 /// <summary>
 /// A director that overrides only OnUserEvent: the other events reach the native do-nothing handlers.
@@ -13,10 +14,6 @@ class UserEventsOnly : PMPClientEventsDirector {
 }
 
 public class ClientTests {
-  static PMPErrorValue Value(PMPErrorCodePtr err) {
-    using (err) return (PMPErrorValue)err.GetValue();
-  }
-
   [Fact]
   public void ClientOpensBeatsAndClosesThroughTheDirector() {
     using (var server = new PmpServer())

@@ -5,6 +5,15 @@ using System.IO;
 using PMPClientAPI;
 using Xunit;
 
+public static class ErrorCodes {
+  /// <summary>
+  /// The value of an error code that a call returned, which it then frees.
+  /// </summary>
+  public static PMPErrorValue Value(PMPErrorCodePtr err) {
+    using (err) return (PMPErrorValue)err.GetValue();
+  }
+}
+
 /// <summary>
 /// A pmpserver on 127.0.0.1 with a port of its own choosing, ended on Dispose.
 /// </summary>

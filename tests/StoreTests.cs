@@ -1,6 +1,7 @@
 using System;
 using PMPClientAPI;
 using Xunit;
+using static ErrorCodes;
 
 public class StoreTests {
   internal static PMPClientPtr Open(PmpServer server, Recorder events) {
@@ -20,10 +21,6 @@ public class StoreTests {
     using (var reply = client.SendRequest(request))
     using (var body = reply.GetJsonBody())
       return (PMPErrorValue)check(reply) + " " + body.ToText();
-  }
-
-  static PMPErrorValue Value(PMPErrorCodePtr err) {
-    using (err) return (PMPErrorValue)err.GetValue();
   }
 
   [Fact]

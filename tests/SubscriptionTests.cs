@@ -1,13 +1,10 @@
 using System;
 using PMPClientAPI;
 using Xunit;
+using static ErrorCodes;
 
 public class SubscriptionTests {
   const long Day = 19675, DayMs = 86400000;
-
-  static PMPErrorValue Value(PMPErrorCodePtr err) {
-    using (err) return (PMPErrorValue)err.GetValue();
-  }
 
   static void Add(PMPClientPtr client, string topic, string key, long time, string data) {
     using (var err = client.AddDBSRequest(topic, key, 0, time, 1, false, (uint)data.Length, data))

@@ -140,17 +140,18 @@ EXPORT void CSharp_PMPBasicEvents_OnUserEvent(PMPBasicEvents* e, int id, int p32
 EXPORT void CSharp_delete_PMPBasicEvents(PMPBasicEvents* e) { delete e; }
 EXPORT void CSharp_delete_PMPClientEvents(PMPClientEvents* e) { delete e; }
 EXPORT ptr CSharp_PMPClientEvents_SWIGUpcast(PMPClientEvents* e) { return static_cast<PMPBasicEvents*>(e); }
-#define EVENT(NAME, T)                                                            \
+#define EVENT(NAME, T, ...)                                                       \
   EXPORT void CSharp_PMPClientEvents_##NAME(PMPClientEvents* e, PMPClientH* clt, T arg) { \
     NEED(clt, void());                                                            \
+    __VA_ARGS__                                                                   \
     if (e) e->NAME(clt, arg);                                                     \
   }                                                                               \
-  EXPORT void CSharp_PMPClientEventsDirector_##NAME(void* d, PMPClientH* clt, T arg) { NEED(clt, void()); }
+  EXPORT void CSharp_PMPClientEventsDirector_##NAME(void* d, PMPClientH* clt, T arg) { NEED(clt, void()); __VA_ARGS__ }
 EVENT(OnOpen, const char*)
 EVENT(OnOpenning, const char*)
-EVENT(OnMessage, PMPClientMessageH*)
-EVENT(OnClose, PMPErrorCodeH*)
-EVENT(OnDBSResponse, PMPDBSCommandH*)
+EVENT(OnMessage, PMPClientMessageH*, NEED(arg, void());)
+EVENT(OnClose, PMPErrorCodeH*, NEED(arg, void());)
+EVENT(OnDBSResponse, PMPDBSCommandH*, NEED(arg, void());)
 
 struct PMPClientEventsDirector;
 struct DirectorEvents : PMPClientEvents {

@@ -188,13 +188,13 @@ BOTH(PMPJsonMessage, BOOL, ValueAsMessage__SWIG_1, (, const char* name, PMPJsonM
 #define VALUE_AS(NAME, T, BOX)                                                                              \
   BOTH(PMPJsonMessage, T, NAME##__SWIG_0, (, const char* name, T failDefault), return as(member(o, S(name)), failDefault);) \
   BOTH(PMPJsonMessage, T, NAME##__SWIG_1, (, const char* name), return as<T>(member(o, S(name)));)           \
-  BOTH(PMPJsonMessage, BOOL, NAME##__SWIG_2, (, const char* name, BOX* box), return read(member(o, S(name)), box->value);)
+  BOTH(PMPJsonMessage, BOOL, NAME##__SWIG_2, (, const char* name, BOX* box), T v; return read(member(o, S(name)), box ? box->value : v);)
 VALUE_AS(ValueAsInt32, int, PMPIntBox)
 VALUE_AS(ValueAsInt64, int64, PMPInt64Box)
 BOTH(PMPJsonMessage, BOOL, ValueAsBoolean__SWIG_0, (, const char* name, BOOL failDefault), return as(member(o, S(name)), failDefault != 0);)
 BOTH(PMPJsonMessage, BOOL, ValueAsBoolean__SWIG_1, (, const char* name), return as<bool>(member(o, S(name)));)
-BOTH(PMPJsonMessage, BOOL, ValueAsBoolean__SWIG_2, (, const char* name, PMPBoolBox* box), return read(member(o, S(name)), box->value);)
-BOTH(PMPJsonMessage, BOOL, ValueAsString__SWIG_2, (, const char* name, PMPStringBox* box), return read(member(o, S(name)), box->value);)
+BOTH(PMPJsonMessage, BOOL, ValueAsBoolean__SWIG_2, (, const char* name, PMPBoolBox* box), bool v; return read(member(o, S(name)), box ? box->value : v);)
+BOTH(PMPJsonMessage, BOOL, ValueAsString__SWIG_2, (, const char* name, PMPStringBox* box), std::string v; return read(member(o, S(name)), box ? box->value : v);)
 
 static ptr parse(const std::string& txt) {
   json j = json::parse(txt, nullptr, false);
