@@ -63,14 +63,7 @@ BOTH(PMPTopicData, int, GetItemIndex, (), return o->index;)
 BOTH(PMPTopicData, ptr, GetAddress, (), return &o->payload[0];)
 BOTH(PMPTopicData, int, GetSize, (), return o->payload.size();)
 BOTH(PMPTopicData, int, GetFormat, (), return o->format;)
-EXPORT ptr CSharp_PMPCreateFieldList();
-EXPORT ptr CSharp_new_PMPFieldListPtr__SWIG_0();
-EXPORT void CSharp_PMPFieldListPtr_SetStorage(void* list, const unsigned char* data, unsigned size, BOOL copy);
-BOTH(PMPTopicData, ptr, AsFieldList, (),
-     if (o->format != DF_FIELDS) return CSharp_new_PMPFieldListPtr__SWIG_0();
-     ptr list = CSharp_PMPCreateFieldList();
-     CSharp_PMPFieldListPtr_SetStorage(list, (const unsigned char*)o->payload.data(), o->payload.size(), 1);
-     return list;)
+BOTH(PMPTopicData, ptr, AsFieldList, (), return fieldList(o->format == DF_FIELDS ? &o->payload : nullptr);)
 
 struct PMPClientMessage : Obj {
   std::string topic;
@@ -183,15 +176,36 @@ EXPORT void CSharp_PMPClientEventsDirector_director_connect(PMPClientEventsDirec
   e.userEvent = d0, e.open = d1, e.openning = d2, e.onMessage = d3, e.close = d4, e.dbsResponse = d5;
 }
 
-// The client: an event thread that delivers events in order, and a reader thread for the server.
+// Events wait here for the client's event thread, which delivers them in order. The thread keeps
+// the queue alive, so a client released by the last event's handle ends it safely.
+struct EventLoop {
+  std::mutex m;
+  std::condition_variable cv;
+  std::deque<std::function<void()>> queue;
+  bool running = false;
+  void run() {
+    std::unique_lock<std::mutex> l(m);
+    for (;;) {
+      cv.wait(l, [this] { return !queue.empty() || !running; });
+      if (queue.empty()) return;
+      auto f = std::move(queue.front());
+      queue.pop_front();
+      l.unlock();
+      f();
+      l.lock();
+    }
+  }
+};
+
+// The client: the event loop, and a reader thread for the server's replies and messages.
 struct PMPClient : Obj {
   PMPClientEvents* events = nullptr;
   std::shared_ptr<PMPClientOpenParam> param = std::make_shared<PMPClientOpenParam>();
-  std::mutex m;
-  std::condition_variable eventCv, replyCv;
-  std::deque<std::function<void()>> queue;
+  std::shared_ptr<EventLoop> loop = std::make_shared<EventLoop>();
   std::thread eventThread, reader;
-  bool running = false, opened = false, closing = false;
+  std::mutex m;
+  std::condition_variable replyCv;
+  bool opened = false, closing = false;
   int fd = -1;
   std::mutex sendMutex;
   int64 nextId = 1;
@@ -202,47 +216,39 @@ struct PMPClient : Obj {
   ~PMPClient() { Terminate(); }
 
   bool Intialize() {
-    std::lock_guard<std::mutex> l(m);
-    if (!running) {
-      running = true;
-      eventThread = std::thread([this] { eventLoop(); });
+    std::lock_guard<std::mutex> l(loop->m);
+    if (!loop->running) {
+      loop->running = true;
+      eventThread = std::thread([l = loop] { l->run(); });
     }
     return true;
-  }
-  void eventLoop() {
-    std::unique_lock<std::mutex> l(m);
-    for (;;) {
-      eventCv.wait(l, [this] { return !queue.empty() || !running; });
-      if (queue.empty()) return;
-      auto f = std::move(queue.front());
-      queue.pop_front();
-      l.unlock();
-      f();
-      l.lock();
-    }
   }
   void Terminate() {
     Close();
     {
-      std::lock_guard<std::mutex> l(m);
-      running = false;
-      eventCv.notify_all();
+      std::lock_guard<std::mutex> l(loop->m);
+      loop->running = false;
+      loop->cv.notify_all();
     }
     if (!eventThread.joinable()) return;
     if (eventThread.get_id() == std::this_thread::get_id()) eventThread.detach();
     else eventThread.join();
   }
-  // Queues an event for the event thread; the handle it passes lives for the call.
+  bool running() {
+    std::lock_guard<std::mutex> l(loop->m);
+    return loop->running;
+  }
+  // Queues an event; the client handle it passes lives for the call.
   template <class F> bool post(F f) {
-    std::lock_guard<std::mutex> l(m);
-    if (!running) return false;
+    std::lock_guard<std::mutex> l(loop->m);
+    if (!loop->running) return false;
     std::weak_ptr<Obj> self = weak_from_this();
     PMPClientEvents* e = events;
-    queue.push_back([self, e, f] {
+    loop->queue.push_back([self, e, f] {
       PMPClientH clt = std::static_pointer_cast<PMPClient>(self.lock());
       if (clt && e) f(e, &clt);
     });
-    eventCv.notify_one();
+    loop->cv.notify_one();
     return true;
   }
   void postClose(int value, int category, const std::string& msg) {
@@ -261,12 +267,9 @@ struct PMPClient : Obj {
   ptr Open() {
     if (!IsOpenned()) drop();
     std::string address = param->server;
-    {
-      std::lock_guard<std::mutex> l(m);
-      if (!running) return error(EV_INVALID_REQUEST);
-      if (address.empty()) return error(EV_INVALID_PARAM);
-      if (opened) return error(EV_OK);
-    }
+    if (!running()) return error(EV_INVALID_REQUEST);
+    if (address.empty()) return error(EV_INVALID_PARAM);
+    if (IsOpenned()) return error(EV_OK);
     post([address](PMPClientEvents* e, PMPClientH* clt) { e->OnOpenning(clt, address.c_str()); });
     std::string why;
     int s = connectTo(address, why);
@@ -436,7 +439,7 @@ struct PMPClient : Obj {
     return error(call(wire(*cmd), none, false) ? EV_OK : EV_NOT_OPEN);
   }
   // The string forms: Name=…&SN=… pairs, each overridden by a given argument.
-  ptr fromPairs(int id, const char* topic, const char* pairs, std::vector<std::pair<const char*, const char*>> given) {
+  ptr fromPairs(int id, const char* topic, const char* pairs, std::vector<std::pair<std::string, const char*>> given) {
     std::map<std::string, std::string> values;
     std::string all = S(pairs);
     for (size_t start = 0; start <= all.size();) {
@@ -449,16 +452,16 @@ struct PMPClient : Obj {
     }
     for (auto& g : given)
       if (g.second) values[g.first] = g.second;
+    static const std::map<std::string, const char*> numbers = {
+        {"SN", "sn"}, {"Time", "time"}, {"Flag", "flag"}, {"OverWrite", "overWrite"}, {"CNT", "count"}};
     json body = {{"key", values["Name"]}};
-    for (auto field : {"SN", "Time", "Flag", "OverWrite", "CNT"}) {
-      const std::string& text = values[field];
+    for (auto& g : given) {
+      if (!numbers.count(g.first)) continue;
+      const std::string& text = values[g.first];
       char* end = nullptr;
       int64 n = text.empty() ? 0 : strtoll(text.c_str(), &end, 10);
-      if (end && *end) return error(EV_INVALID_PARAM, EC_CLIENT, std::string(field) + " is not a number");
-      if (id == CID_ADD && !strcmp(field, "CNT")) continue;
-      if (id != CID_ADD && strcmp(field, "SN") && strcmp(field, "CNT")) continue;
-      static const std::map<std::string, std::string> names = {{"SN", "sn"}, {"Time", "time"}, {"Flag", "flag"}, {"OverWrite", "overWrite"}, {"CNT", "count"}};
-      body[names.at(field)] = n;
+      if (end && *end) return error(EV_INVALID_PARAM, EC_CLIENT, g.first + " is not a number");
+      body[numbers.at(g.first)] = n;
     }
     if (id == CID_ADD) body["data"] = values["Data"];
     return sendDBS(id, topic, body);

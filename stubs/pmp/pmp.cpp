@@ -79,6 +79,12 @@ struct PMPFieldList : Obj {
 };
 PTR(PMPFieldList)
 EXPORT ptr CSharp_PMPCreateFieldList() { return handle(std::make_shared<PMPFieldList>()); }
+ptr fieldList(const std::string* storage) {
+  if (!storage) return handle(PMPFieldListH());
+  auto list = std::make_shared<PMPFieldList>();
+  list->fields = parseStorage(reinterpret_cast<const unsigned char*>(storage->data()), storage->size());
+  return handle(list);
+}
 
 static std::pair<std::string, std::string>* field(PMPFieldList* o) {
   return o->cur < o->fields.size() ? &o->fields[o->cur] : nullptr;
