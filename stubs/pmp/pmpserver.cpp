@@ -45,7 +45,8 @@ static json message(const std::string& topic, int64_t day, int64_t page, int err
   return {{"op", "message"}, {"topic", topic}, {"day", day}, {"page", page}, {"error", error}, {"items", items}};
 }
 static bool truthy(const json& v) { return v.is_boolean() ? v.get<bool>() : v.is_number() && v.get<int64_t>() != 0; }
-static bool inTime(int64_t t, int64_t begin, int64_t end) { return t >= begin && (end == 0 || t <= end); }
+// A time range: (0, 0) is all, an end of 0 has no upper bound.
+static bool inTime(int64_t t, int64_t begin, int64_t end) { return (!begin && !end) || (t >= begin && (end == 0 || t <= end)); }
 
 // Runs one store command under the store lock; records it adds or updates go to `changed`.
 static json run(const json& cmd, std::vector<std::pair<std::string, json>>& changed) {
@@ -104,9 +105,10 @@ static json run(const json& cmd, std::vector<std::pair<std::string, json>>& chan
     case CID_REMOVE_BYTIME: error = remove(true); break;
     case CID_REMOVE_TOPIC: {
       size_t n = 0;
-      if (found != store.end())
+      if (found != store.end()) {
         for (auto& k : found->second) n += k.second.size();
-      if (found != store.end()) store.erase(found);
+        store.erase(found);
+      }
       out["count"] = n;
       error = n ? EV_OK : EV_NOT_FOUND;
       break;
@@ -114,14 +116,14 @@ static json run(const json& cmd, std::vector<std::pair<std::string, json>>& chan
     case CID_QUERY_MESSAGE: {
       json records = json::array();
       for (auto it = recs ? recs->lower_bound(sn) : Records::iterator(); recs && it != recs->end() && records.size() < limit; ++it)
-        if ((!begin && !end) || inTime(it->second.time, begin, end)) records.push_back(recordJson(key, it->first, it->second));
+        if (inTime(it->second.time, begin, end)) records.push_back(recordJson(key, it->first, it->second));
       out["records"] = records;
       break;
     }
     case CID_QUERY_TOPIC: {
       int64_t n = 0, firstSn = 0, lastSn = 0, firstTime = 0, lastTime = 0;
       for (auto& r : recs ? *recs : Records())
-        if ((!begin && !end) || inTime(r.second.time, begin, end)) {
+        if (inTime(r.second.time, begin, end)) {
           if (!n++) firstSn = r.first, firstTime = lastTime = r.second.time;
           lastSn = r.first;
           firstTime = std::min(firstTime, r.second.time), lastTime = std::max(lastTime, r.second.time);
