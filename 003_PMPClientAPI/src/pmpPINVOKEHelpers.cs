@@ -6,24 +6,37 @@ namespace PMPClientAPI {
 internal partial class pmpPINVOKE {
 
   /// <summary>
-  /// Registers the callback through which native code reports a null reference argument. The
-  /// exception is held as pending on the calling thread and thrown by the wrapper after the call.
+  /// Registers the callbacks through which native code reports a bad argument. The exception is
+  /// held as pending on the calling thread and thrown by the wrapper after the call.
   /// </summary>
   protected class SWIGExceptionHelper {
 
     public delegate void ExceptionArgumentDelegate(string message, string paramName);
 
+    static ExceptionArgumentDelegate argumentDelegate = new ExceptionArgumentDelegate(SetPendingArgumentException);
     static ExceptionArgumentDelegate argumentNullDelegate = new ExceptionArgumentDelegate(SetPendingArgumentNullException);
+    static ExceptionArgumentDelegate argumentOutOfRangeDelegate = new ExceptionArgumentDelegate(SetPendingArgumentOutOfRangeException);
 
-    [DllImport("PMPClientAPI.PInvoke.dll", EntryPoint="SWIGRegisterArgumentNullCallback_pmp")]
-    public static extern void SWIGRegisterArgumentNullCallback_pmp(ExceptionArgumentDelegate argumentNullDelegate);
+    [DllImport("PMPClientAPI.PInvoke.dll", EntryPoint="SWIGRegisterExceptionArgumentCallbacks_pmp")]
+    public static extern void SWIGRegisterExceptionArgumentCallbacks_pmp(
+                                ExceptionArgumentDelegate argumentDelegate,
+                                ExceptionArgumentDelegate argumentNullDelegate,
+                                ExceptionArgumentDelegate argumentOutOfRangeDelegate);
+
+    static void SetPendingArgumentException(string message, string paramName) {
+      SWIGPendingException.Set(new ArgumentException(message, paramName));
+    }
 
     static void SetPendingArgumentNullException(string message, string paramName) {
       SWIGPendingException.Set(new ArgumentNullException(paramName, message));
     }
 
+    static void SetPendingArgumentOutOfRangeException(string message, string paramName) {
+      SWIGPendingException.Set(new ArgumentOutOfRangeException(paramName, message));
+    }
+
     static SWIGExceptionHelper() {
-      SWIGRegisterArgumentNullCallback_pmp(argumentNullDelegate);
+      SWIGRegisterExceptionArgumentCallbacks_pmp(argumentDelegate, argumentNullDelegate, argumentOutOfRangeDelegate);
     }
   }
 

@@ -4,12 +4,15 @@
 #include "pmp.hpp"
 
 typedef char* (*StringCallback)(const char*);
-typedef void (*ArgumentNullCallback)(const char* message, const char* paramName);
+typedef void (*ArgumentCallback)(const char* message, const char* paramName);
 static StringCallback stringCallback;
-static ArgumentNullCallback argumentNullCallback;
+static ArgumentCallback argumentNullCallback;
 
 EXPORT void SWIGRegisterStringCallback_pmp(StringCallback cb) { stringCallback = cb; }
-EXPORT void SWIGRegisterArgumentNullCallback_pmp(ArgumentNullCallback cb) { argumentNullCallback = cb; }
+// Of the three argument callbacks only the null one is kept: it is the one the stand-in raises.
+EXPORT void SWIGRegisterExceptionArgumentCallbacks_pmp(ArgumentCallback, ArgumentCallback argumentNull, ArgumentCallback) {
+  argumentNullCallback = argumentNull;
+}
 
 str ret(const std::string& s) { return stringCallback ? stringCallback(s.c_str()) : nullptr; }
 void argNull(const char* param) {
@@ -80,7 +83,6 @@ struct PMPFieldList : Obj {
 PTR(PMPFieldList)
 EXPORT ptr CSharp_PMPCreateFieldList() { return handle(std::make_shared<PMPFieldList>()); }
 ptr fieldList(const std::string* storage) {
-  if (!storage) return handle(PMPFieldListH());
   auto list = std::make_shared<PMPFieldList>();
   list->fields = parseStorage(reinterpret_cast<const unsigned char*>(storage->data()), storage->size());
   return handle(list);
