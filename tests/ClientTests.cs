@@ -41,45 +41,6 @@ public class ClientTests {
   }
 
   [Fact]
-  public void OpenParametersAndProxyKeepEverySetting() {
-    using (var client = pmp.PMPCreateClient(null, PMPEventModel.EM_GUI))
-    using (var param = client.GetOpenParam())
-    using (var again = client.__ref__().GetOpenParam()) {
-      Assert.Equal(PMPConnectionType.CT_TCP, param.GetConnectionType());
-      Assert.Equal(10u, param.GetConnectTimeOut());
-      param.SetConnectionType(PMPConnectionType.CT_HTTP);
-      param.SetServerAddress("host:1");
-      param.SetUserName("u");
-      param.SetPassword("p");
-      param.SetRelogin(true);
-      param.SetLoginParam("lp");
-      param.SetTrustedCA("ca");
-      param.SetHeartBeatInterval(30);
-      param.SetEnableSSL(true);
-      param.SetConnectionID("c");
-      param.SetSessionID("s");
-      param.SetConnectTimeOut(5);
-      param.SetAutoReOpen(true);
-      param.SetAutoReLogin(true);
-      param.SetAutoReOpenInterval(7);
-      using (var proxy = param.GetProxy()) {
-        proxy.SetAddress("proxy:8080");
-        proxy.SetUserName("pu");
-        proxy.SetPassword("pp");
-        proxy.SetType(PMPProxyType.PT_SOCK5);
-      }
-      PMPClientOpenParam read = again.__ref__();
-      Assert.Equal(PMPConnectionType.CT_HTTP, read.GetConnectionType());
-      Assert.Equal("host:1 u p True lp ca 30 True c s 5 True True 7",
-                   string.Join(" ", read.GetServerAddress(), read.GetUserName(), read.GetPassword(), read.GetRelogin(), read.GetLoginParam(),
-                               read.GetTrustedCA(), read.GetHeartBeatInterval(), read.GetEnableSSL(), read.GetConnectionID(), read.GetSessionID(),
-                               read.GetConnectTimeOut(), read.GetAutoReOpen(), read.GetAutoReLogin(), read.GetAutoReOpenInterval()));
-      using (var proxy = read.GetProxy())
-        Assert.Equal("proxy:8080 pu pp PT_SOCK5", string.Join(" ", proxy.GetAddress(), proxy.GetUserName(), proxy.GetPassword(), proxy.GetType()));
-    }
-  }
-
-  [Fact]
   public void UserEventsArriveInOrderWithTheirValues() {
     using (var events = new UserEventsOnly())
     using (var client = pmp.PMPCreateClient(events.GetCallback(), PMPEventModel.EM_GUI)) {

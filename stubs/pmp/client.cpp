@@ -63,7 +63,7 @@ BOTH(PMPTopicData, int, GetItemIndex, (), return o->index;)
 BOTH(PMPTopicData, ptr, GetAddress, (), return &o->payload[0];)
 BOTH(PMPTopicData, int, GetSize, (), return o->payload.size();)
 BOTH(PMPTopicData, int, GetFormat, (), return o->format;)
-BOTH(PMPTopicData, ptr, AsFieldList, (), return fieldList(o->format == DF_FIELDS ? &o->payload : nullptr);)
+BOTH(PMPTopicData, ptr, AsFieldList, (), return fieldList(&o->payload);)
 
 struct PMPClientMessage : Obj {
   std::string topic;

@@ -134,7 +134,7 @@ inline std::string S(const char* s, int len = -1) {
   EXPORT void CSharp_##X##Ptr_Reset__SWIG_1(X##H* h) { if (h) h->reset(); }                        \
   EXPORT BOOL CSharp_##X##Ptr_IsNull(X##H* h) { return !h || !*h; }
 
-ptr fieldList(const std::string* storage);  // a new list from field storage; an empty handle for null
+ptr fieldList(const std::string* storage);  // a new list from field storage
 
 struct PMPErrorCode : Obj {
   int category = EC_CLIENT, value = EV_OK;

@@ -1,5 +1,5 @@
 // pmpserver: stand-in for the PMP server, written from the C# binding's callers; it is not the real
-// product. `pmpserver HOST:PORT` listens on loopback (port 0 picks a free port), prints
+// product. `pmpserver HOST:PORT` listens on that address (port 0 picks a free port), prints
 // `listening on HOST:PORT` and serves login, heartbeat, the store, subscriptions and history
 // queries in memory until it is killed.
 #include "pmp.hpp"
@@ -170,7 +170,7 @@ static void serve(std::shared_ptr<Connection> c) {
   json req;
   while (in.next(req)) {
     std::string op = req.value("op", "");
-    json reply = {{"op", "reply"}, {"req", req.value("req", int64_t(0))}};
+    json reply = {{"req", req.value("req", int64_t(0))}};
     std::unique_lock<std::mutex> l(storeMutex);
     if (op == "login") {
       std::string session = req.value("session", ""), connection = req.value("connection", "");
@@ -209,19 +209,13 @@ int main(int argc, char** argv) {
   hints.ai_socktype = SOCK_STREAM;
   hints.ai_flags = AI_PASSIVE;
   if (colon == std::string::npos || getaddrinfo(address.substr(0, colon).c_str(), address.c_str() + colon + 1, &hints, &res)) {
-    fprintf(stderr, "usage: pmpserver HOST:PORT (a loopback host, port 0 for a free one)\n");
+    fprintf(stderr, "usage: pmpserver HOST:PORT, port 0 for a free one\n");
     return 2;
   }
   sockaddr_storage sa{};
   memcpy(&sa, res->ai_addr, res->ai_addrlen);
   socklen_t len = res->ai_addrlen;
   freeaddrinfo(res);
-  bool loopback = sa.ss_family == AF_INET ? (ntohl(((sockaddr_in&)sa).sin_addr.s_addr) >> 24) == 127
-                                          : IN6_IS_ADDR_LOOPBACK(&((sockaddr_in6&)sa).sin6_addr);
-  if (!loopback) {
-    fprintf(stderr, "pmpserver listens on loopback only\n");
-    return 2;
-  }
   int s = socket(sa.ss_family, SOCK_STREAM, 0), on = 1;
   setsockopt(s, SOL_SOCKET, SO_REUSEADDR, &on, sizeof on);
   if (bind(s, (sockaddr*)&sa, len) || listen(s, 64) || getsockname(s, (sockaddr*)&sa, &len)) {
