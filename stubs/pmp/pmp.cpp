@@ -372,19 +372,19 @@ EXPORT ptr CSharp_CreateBatchAddRequest(const char* t, PMPJsonMessageCreatorH* j
   return handle(command(CID_ADD, S(t), {{"items", items}}));
 }
 
-EXPORT ptr CSharp_CreateUpdateRequest__SWIG_0(const char* t, PMPJsonMessageH* data, int64 sn, int64 tm, unsigned flag) {
-  NEED(data, nullptr);
-  return handle(command(CID_UPDATE, S(t), {{"sn", sn}, {"time", tm}, {"flag", flag}, {"version", 0}, {"data", messageValue(data)}}));
-}
-EXPORT ptr CSharp_CreateUpdateRequest__SWIG_1(const char* t, PMPJsonMessageH* data, int64 sn, int64 tm) {
-  return CSharp_CreateUpdateRequest__SWIG_0(t, data, sn, tm, 0);
-}
 EXPORT ptr CSharp_CreateCheckedUpdateRequest__SWIG_0(const char* t, PMPJsonMessageH* data, int64 sn, int64 tm, int64 version, unsigned flag) {
   NEED(data, nullptr);
   return handle(command(CID_UPDATE, S(t), {{"sn", sn}, {"time", tm}, {"flag", flag}, {"version", version}, {"data", messageValue(data)}}));
 }
 EXPORT ptr CSharp_CreateCheckedUpdateRequest__SWIG_1(const char* t, PMPJsonMessageH* data, int64 sn, int64 tm, int64 version) {
   return CSharp_CreateCheckedUpdateRequest__SWIG_0(t, data, sn, tm, version, 0);
+}
+// An unchecked update is a checked one with version 0, which the server does not compare.
+EXPORT ptr CSharp_CreateUpdateRequest__SWIG_0(const char* t, PMPJsonMessageH* data, int64 sn, int64 tm, unsigned flag) {
+  return CSharp_CreateCheckedUpdateRequest__SWIG_0(t, data, sn, tm, 0, flag);
+}
+EXPORT ptr CSharp_CreateUpdateRequest__SWIG_1(const char* t, PMPJsonMessageH* data, int64 sn, int64 tm) {
+  return CSharp_CreateCheckedUpdateRequest__SWIG_0(t, data, sn, tm, 0, 0);
 }
 EXPORT ptr CSharp_CreateRemoveRequest(const char* t, int64 sn, int count) {
   return handle(command(CID_REMOVE, S(t), {{"sn", sn}, {"count", count}}));
