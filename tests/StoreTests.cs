@@ -84,6 +84,14 @@ public class StoreTests {
         unknown.SetTopicName("tp");
         Assert.StartsWith("EV_INVALID_REQUEST", Send(client, unknown.Duplicate(), reply => (int)reply.GetErrorValue()));
       }
+      foreach (string body in new[] { "{\"sn\":\"5\"}", "{\"flag\":\"high\"}" })
+        using (var wrong = pmp.PMPCreateDBStoreMessage())
+        using (var data = Json(body)) {
+          wrong.SetID(PMPDBSCommandID.PMPDBSCID_ADD);
+          wrong.SetJsonBody(data);
+          Assert.StartsWith("EV_INVALID_PARAM", Send(client, wrong.Duplicate(), reply => (int)reply.GetErrorValue()));
+        }
+      Assert.StartsWith("EV_OK", Send(client, pmp.CreateAddRequest("tp", a), pmp.CheckAddReply));
       client.Terminate();
     }
   }

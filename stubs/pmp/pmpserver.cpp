@@ -82,7 +82,7 @@ static json run(const json& cmd, std::vector<std::pair<std::string, json>>& chan
           continue;
         }
         int64_t t = item.value("time", int64_t(0));
-        r[n] = Record{t ? t : now(), 1, item.value("flag", json(0)), item.value("data", json())};
+        r[n] = Record{t ? t : now(), 1, item.value("flag", int64_t(0)), item.value("data", json())};
         out = {{"sn", n}, {"version", 1}};
         changed.emplace_back(topic, recordJson(key, n, r[n]));
       }
@@ -95,7 +95,7 @@ static json run(const json& cmd, std::vector<std::pair<std::string, json>>& chan
       else if (version > 0 && version != it->second.version) error = EV_FAIL;
       else {
         int64_t t = b.value("time", int64_t(0));
-        it->second = Record{t ? t : now(), it->second.version + 1, b.value("flag", json(0)), b.value("data", json())};
+        it->second = Record{t ? t : now(), it->second.version + 1, b.value("flag", int64_t(0)), b.value("data", json())};
         out = {{"sn", sn}, {"version", it->second.version}};
         changed.emplace_back(topic, recordJson(key, sn, it->second));
       }
@@ -178,7 +178,11 @@ static void serve(std::shared_ptr<Connection> c) {
       reply["connection"] = connection.empty() ? "C" + std::to_string(++lastId) : connection;
     } else if (op == "dbs") {
       std::vector<std::pair<std::string, json>> changed;
-      reply["cmd"] = run(req.value("cmd", json::object()), changed);
+      try {
+        reply["cmd"] = run(req.value("cmd", json::object()), changed);
+      } catch (const json::exception&) {  // a body value of the wrong type
+        reply["cmd"] = {{"id", int(CID_UNKNOWN)}, {"error", int(EV_INVALID_PARAM)}};
+      }
       for (auto& ch : changed)
         for (auto& other : connections)
           if (other->topics.count(ch.first)) other->send(message(ch.first, ch.second["time"].get<int64_t>() / dayMs, 0, EV_OK, {ch.second}));
