@@ -413,8 +413,9 @@ struct PMPClient : Obj {
       sending.swap(requests);
     }
     json none;
-    for (auto& r : sending) call(r, none, false);
-    return error(EV_OK);
+    bool sent = true;
+    for (auto& r : sending) sent = call(r, none, false) && sent;
+    return error(sent ? EV_OK : EV_NOT_OPEN);
   }
 
   // Store commands carry the user and the ids of the login.
