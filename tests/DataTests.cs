@@ -198,6 +198,10 @@ public class DataTests {
       Assert.Throws<ArgumentNullException>(() => creator.AddMessage(null, "m"));
       creator.EndObject();
       using (var msg = creator.CreateMessage()) Assert.Equal("{}", msg.ToText());
+      creator.BeginArray();
+      creator.AddString("\u65E5\u672C", 2);
+      creator.EndArray();
+      using (var msg = creator.CreateMessage()) Assert.Equal("[\"\uFFFD\"]", msg.ToText());
     }
     using (var list = pmp.PMPCreateFieldList()) {
       Assert.Throws<ArgumentNullException>(() => list.Append(null, "v"));

@@ -146,10 +146,10 @@ static json* member(PMPJsonMessage* o, const std::string& name) {
 static const char* bytes(PMPJsonMessage* o, json* v) {
   if (!v) return nullptr;
   if (v->is_string()) return v->get_ref<std::string&>().data();
-  o->text = v->dump();
+  o->text = jsonText(*v);
   return o->text.data();
 }
-static unsigned size(json* v) { return !v ? 0 : v->is_string() ? v->get_ref<std::string&>().size() : v->dump().size(); }
+static unsigned size(json* v) { return !v ? 0 : v->is_string() ? v->get_ref<std::string&>().size() : jsonText(*v).size(); }
 static int format(const json* v) {
   return !v ? 0 : v->is_object() ? 1 : v->is_array() ? 2 : v->is_string() ? 3 : v->is_number() ? 4 : v->is_boolean() ? 5 : 0;
 }
@@ -160,8 +160,8 @@ static bool read(const json* v, int& out) { int64 n; return read(v, n) && (out =
 template <class T> static T as(const json* v, T fail = T()) { read(v, fail); return fail; }
 
 BOTH(PMPJsonMessage, ptr, Duplicate, (), return handle(message(o->j));)
-BOTH(PMPJsonMessage, str, ToText__SWIG_0, (, BOOL formated), return ret(o->j.dump(formated ? 2 : -1));)
-BOTH(PMPJsonMessage, str, ToText__SWIG_1, (), return ret(o->j.dump());)
+BOTH(PMPJsonMessage, str, ToText__SWIG_0, (, BOOL formated), return ret(jsonText(o->j, formated ? 2 : -1));)
+BOTH(PMPJsonMessage, str, ToText__SWIG_1, (), return ret(jsonText(o->j));)
 BOTH(PMPJsonMessage, void, FirstValue, (), o->cur = 0;)
 BOTH(PMPJsonMessage, void, NextValue, (), if (value(o)) o->cur++;)
 BOTH(PMPJsonMessage, BOOL, IsEof, (), return !value(o);)
@@ -175,7 +175,7 @@ BOTH(PMPJsonMessage, str, GetValueAsString, (), return ret(as<std::string>(value
 BOTH(PMPJsonMessage, BOOL, GetValueAsBoolean, (), return as<bool>(value(o));)
 BOTH(PMPJsonMessage, int, GetValueAsInt32, (), return as<int>(value(o));)
 BOTH(PMPJsonMessage, int64, GetValueAsInt64, (), return as<int64>(value(o));)
-BOTH(PMPJsonMessage, str, GetValueAsText, (), auto v = value(o); return ret(v ? v->dump() : "");)
+BOTH(PMPJsonMessage, str, GetValueAsText, (), auto v = value(o); return ret(v ? jsonText(*v) : "");)
 BOTH(PMPJsonMessage, ptr, GetValueAsMessage, (), return messageHandle(value(o));)
 BOTH(PMPJsonMessage, BOOL, IsObject, (), return o->j.is_object();)
 static BOOL locate(PMPJsonMessage* o, const std::string& name) {
@@ -185,7 +185,7 @@ static BOOL locate(PMPJsonMessage* o, const std::string& name) {
 }
 BOTH(PMPJsonMessage, BOOL, LocateValue__SWIG_0, (, const char* name, int len), return locate(o, S(name, len));)
 BOTH(PMPJsonMessage, BOOL, LocateValue__SWIG_1, (, const char* name), return locate(o, S(name));)
-BOTH(PMPJsonMessage, str, ValueAsText, (, const char* name), auto v = member(o, S(name)); return ret(v ? v->dump() : "");)
+BOTH(PMPJsonMessage, str, ValueAsText, (, const char* name), auto v = member(o, S(name)); return ret(v ? jsonText(*v) : "");)
 BOTH(PMPJsonMessage, str, ValueAsString__SWIG_0, (, const char* name, const char* failDefault),
      NEED(failDefault, Ret()); return ret(as<std::string>(member(o, S(name)), failDefault));)
 BOTH(PMPJsonMessage, str, ValueAsString__SWIG_1, (, const char* name), return ret(as<std::string>(member(o, S(name))));)

@@ -23,9 +23,14 @@ enum { DF_BINARY, DF_STRING, DF_FIELDS, DF_DBCMD = 11, DF_PSMSG, DF_JSONMSG, DF_
 enum { CT_HTTP, CT_TCP };
 enum { CAT_UNKNOWN, CAT_HISTOCIALDATA };
 
+// JSON as text; bytes that are not UTF-8 (a string cut by its length) become U+FFFD.
+inline std::string jsonText(const json& j, int indent = -1) {
+  return j.dump(indent, ' ', false, json::error_handler_t::replace);
+}
+
 // The wire: one JSON value a line over TCP, the stand-in's own format.
 inline bool sendLine(int fd, const json& j) {
-  std::string s = j.dump(-1, ' ', false, json::error_handler_t::replace) + "\n";
+  std::string s = jsonText(j) + "\n";
   for (size_t off = 0; off < s.size();) {
     ssize_t n = ::send(fd, s.data() + off, s.size() - off, MSG_NOSIGNAL);
     if (n <= 0) return false;
