@@ -1,6 +1,7 @@
 using System;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
 using PMPClientAPI;
 using Xunit;
 using static ErrorCodes;
@@ -38,6 +39,21 @@ public class ClientTests {
       client.Terminate();
       events.AssertNone();
     }
+  }
+
+  [Fact]
+  public void ClosesFromTwoThreadsAtOnceBothReturn() {
+    using (var server = new PmpServer())
+      for (int i = 0; i < 100; i++)
+        using (var events = new Recorder())
+        using (var client = StoreTests.Open(server, events)) {
+          var go = new ManualResetEventSlim();
+          var closes = new[] { new Thread(() => { go.Wait(); client.Close(); }), new Thread(() => { go.Wait(); client.Close(); }) };
+          foreach (var t in closes) { t.IsBackground = true; t.Start(); }
+          go.Set();
+          foreach (var t in closes) Assert.True(t.Join(TimeSpan.FromSeconds(10)), "a Close did not return");
+          client.Terminate();
+        }
   }
 
   [Fact]

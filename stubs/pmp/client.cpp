@@ -203,7 +203,7 @@ struct PMPClient : Obj {
   std::shared_ptr<PMPClientOpenParam> param = std::make_shared<PMPClientOpenParam>();
   std::shared_ptr<EventLoop> loop = std::make_shared<EventLoop>();
   std::thread eventThread, reader;
-  std::mutex m;
+  std::mutex m, dropMutex;
   std::condition_variable replyCv;
   bool opened = false, closing = false;
   int fd = -1;
@@ -346,8 +346,10 @@ struct PMPClient : Obj {
     l.unlock();
     if (dropped) postClose(EV_NOT_CONNECTED, EC_OS, "connection lost");
   }
-  // Ends the reader and the socket, once the connection is closed or lost.
+  // Ends the reader and the socket, once the connection is closed or lost; one caller at a time
+  // joins the reader.
   void drop() {
+    std::lock_guard<std::mutex> once(dropMutex);
     int s;
     {
       std::lock_guard<std::mutex> l(m);
