@@ -252,8 +252,7 @@ struct PMPClient : Obj {
     return true;
   }
   void postClose(int value, int category, const std::string& msg) {
-    auto err = std::make_shared<PMPErrorCode>();
-    err->value = value, err->category = category, err->msg = msg;
+    auto err = errorCode(value, category, msg);
     post([err](PMPClientEvents* e, PMPClientH* clt) { PMPErrorCodeH h = err; e->OnClose(clt, &h); });
   }
   bool PostUserEvent(int id, int p32, int64 p64) {

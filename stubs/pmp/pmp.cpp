@@ -49,13 +49,14 @@ BOTH(PMPErrorCode, int, GetCategory, (), return o->category;)
 BOTH(PMPErrorCode, int, GetValue, (), return o->value;)
 BOTH(PMPErrorCode, str, GetMsg, (), return ret(o->msg);)
 
-ptr error(int value, int category, const std::string& msg) {
+std::shared_ptr<PMPErrorCode> errorCode(int value, int category, const std::string& msg) {
   auto e = std::make_shared<PMPErrorCode>();
   e->value = value;
   e->category = category;
   e->msg = msg;
-  return handle(e);
+  return e;
 }
+ptr error(int value, int category, const std::string& msg) { return handle(errorCode(value, category, msg)); }
 
 static const char* categoryNames[] = {"EC_OS", "EC_CLIENT", "EC_SERVER"};
 static const char* valueNames[] = {

@@ -145,6 +145,7 @@ struct PMPErrorCode : Obj {
   int category = EC_CLIENT, value = EV_OK;
   std::string msg;
 };
+std::shared_ptr<PMPErrorCode> errorCode(int value, int category, const std::string& msg);
 ptr error(int value, int category = EC_CLIENT, const std::string& msg = "");
 
 struct PMPJsonMessage : Obj {
