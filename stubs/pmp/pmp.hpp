@@ -1,5 +1,5 @@
 // Stand-in for the native PMP client library and its server, written from the C# binding's
-// callers (003_PMPClientAPI); it is not the real product. Shared declarations.
+// callers (PMPClientAPI); it is not the real product. Shared declarations.
 #pragma once
 #include <nlohmann/json.hpp>
 #include <sys/socket.h>
