@@ -50,8 +50,7 @@ public class ByteArray : IDisposable {
       pmpPINVOKE.ByteArray_setitem(swigCPtr, index, value);
     } 
     get {
-      byte ret = pmpPINVOKE.ByteArray_getitem(swigCPtr, index);
-      return ret;
+      return pmpPINVOKE.ByteArray_getitem(swigCPtr, index);
     } 
   }
 

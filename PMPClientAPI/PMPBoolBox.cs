@@ -43,8 +43,7 @@ public class PMPBoolBox : IDisposable {
       pmpPINVOKE.PMPBoolBox_value_set(swigCPtr, value);
     } 
     get {
-      bool ret = pmpPINVOKE.PMPBoolBox_value_get(swigCPtr);
-      return ret;
+      return pmpPINVOKE.PMPBoolBox_value_get(swigCPtr);
     } 
   }
 

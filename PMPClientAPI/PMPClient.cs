@@ -44,8 +44,7 @@ public class PMPClient : IDisposable {
   public virtual bool Intialize() {
     // Intialize and the other virtual members can be overridden, but an override that skips the
     // base call never reaches the native client.
-    bool ret = pmpPINVOKE.PMPClient_Intialize(swigCPtr);
-    return ret;
+    return pmpPINVOKE.PMPClient_Intialize(swigCPtr);
   }
 
   public virtual void Terminate() {
@@ -53,14 +52,12 @@ public class PMPClient : IDisposable {
   }
 
   public PMPClientOpenParamPtr GetOpenParam() {
-    PMPClientOpenParamPtr ret = new PMPClientOpenParamPtr(pmpPINVOKE.PMPClient_GetOpenParam(swigCPtr), true);
-    return ret;
+    return new PMPClientOpenParamPtr(pmpPINVOKE.PMPClient_GetOpenParam(swigCPtr), true);
   }
 
   public PMPErrorCodePtr Open() {
     // Pass the returned code to pmp.PMPErrorCodeMessage to get its text.
-    PMPErrorCodePtr ret = new PMPErrorCodePtr(pmpPINVOKE.PMPClient_Open(swigCPtr), true);
-    return ret;
+    return new PMPErrorCodePtr(pmpPINVOKE.PMPClient_Open(swigCPtr), true);
   }
 
   public virtual void Close() {
@@ -68,33 +65,27 @@ public class PMPClient : IDisposable {
   }
 
   public virtual bool IsOpenned() {
-    bool ret = pmpPINVOKE.PMPClient_IsOpenned(swigCPtr);
-    return ret;
+    return pmpPINVOKE.PMPClient_IsOpenned(swigCPtr);
   }
 
   public PMPErrorCodePtr HeartBeat() {
-    PMPErrorCodePtr ret = new PMPErrorCodePtr(pmpPINVOKE.PMPClient_HeartBeat(swigCPtr), true);
-    return ret;
+    return new PMPErrorCodePtr(pmpPINVOKE.PMPClient_HeartBeat(swigCPtr), true);
   }
 
   public PMPErrorCodePtr AddSubscribeRequest(string name, bool bEnabled, string param) {
-    PMPErrorCodePtr ret = new PMPErrorCodePtr(pmpPINVOKE.PMPClient_AddSubscribeRequest(swigCPtr, name, bEnabled, param), true);
-    return ret;
+    return new PMPErrorCodePtr(pmpPINVOKE.PMPClient_AddSubscribeRequest(swigCPtr, name, bEnabled, param), true);
   }
 
   public PMPErrorCodePtr AddQueryRequest(string name, int dayNum, uint pageNum, string param) {
-    PMPErrorCodePtr ret = new PMPErrorCodePtr(pmpPINVOKE.PMPClient_AddQueryRequest(swigCPtr, name, dayNum, pageNum, param), true);
-    return ret;
+    return new PMPErrorCodePtr(pmpPINVOKE.PMPClient_AddQueryRequest(swigCPtr, name, dayNum, pageNum, param), true);
   }
 
   public PMPErrorCodePtr SubmitRequest() {
-    PMPErrorCodePtr ret = new PMPErrorCodePtr(pmpPINVOKE.PMPClient_SubmitRequest(swigCPtr), true);
-    return ret;
+    return new PMPErrorCodePtr(pmpPINVOKE.PMPClient_SubmitRequest(swigCPtr), true);
   }
 
   public virtual bool PostUserEvent(int eventID, int iParam32, long iParam64) {
-    bool ret = pmpPINVOKE.PMPClient_PostUserEvent(swigCPtr, eventID, iParam32, iParam64);
-    return ret;
+    return pmpPINVOKE.PMPClient_PostUserEvent(swigCPtr, eventID, iParam32, iParam64);
   }
 
   public PMPDBSCommandPtr SendRequest(PMPDBSCommandPtr arg0) {
@@ -119,81 +110,66 @@ public class PMPClient : IDisposable {
   /// so omitted trailing fields take the native defaults.
   /// </summary>
   public PMPErrorCodePtr AddDBSRequest(string topicname, string parampairs, string Name, string SN, string Time, string Flag, string OverWrite, string Data) {
-    PMPErrorCodePtr ret = new PMPErrorCodePtr(pmpPINVOKE.PMPClient_AddDBSRequest__SWIG_0(swigCPtr, topicname, parampairs, Name, SN, Time, Flag, OverWrite, Data), true);
-    return ret;
+    return new PMPErrorCodePtr(pmpPINVOKE.PMPClient_AddDBSRequest__SWIG_0(swigCPtr, topicname, parampairs, Name, SN, Time, Flag, OverWrite, Data), true);
   }
 
   public PMPErrorCodePtr AddDBSRequest(string topicname, string parampairs, string Name, string SN, string Time, string Flag, string OverWrite) {
-    PMPErrorCodePtr ret = new PMPErrorCodePtr(pmpPINVOKE.PMPClient_AddDBSRequest__SWIG_1(swigCPtr, topicname, parampairs, Name, SN, Time, Flag, OverWrite), true);
-    return ret;
+    return new PMPErrorCodePtr(pmpPINVOKE.PMPClient_AddDBSRequest__SWIG_1(swigCPtr, topicname, parampairs, Name, SN, Time, Flag, OverWrite), true);
   }
 
   public PMPErrorCodePtr AddDBSRequest(string topicname, string parampairs, string Name, string SN, string Time, string Flag) {
-    PMPErrorCodePtr ret = new PMPErrorCodePtr(pmpPINVOKE.PMPClient_AddDBSRequest__SWIG_2(swigCPtr, topicname, parampairs, Name, SN, Time, Flag), true);
-    return ret;
+    return new PMPErrorCodePtr(pmpPINVOKE.PMPClient_AddDBSRequest__SWIG_2(swigCPtr, topicname, parampairs, Name, SN, Time, Flag), true);
   }
 
   public PMPErrorCodePtr AddDBSRequest(string topicname, string parampairs, string Name, string SN, string Time) {
-    PMPErrorCodePtr ret = new PMPErrorCodePtr(pmpPINVOKE.PMPClient_AddDBSRequest__SWIG_3(swigCPtr, topicname, parampairs, Name, SN, Time), true);
-    return ret;
+    return new PMPErrorCodePtr(pmpPINVOKE.PMPClient_AddDBSRequest__SWIG_3(swigCPtr, topicname, parampairs, Name, SN, Time), true);
   }
 
   public PMPErrorCodePtr AddDBSRequest(string topicname, string parampairs, string Name, string SN) {
-    PMPErrorCodePtr ret = new PMPErrorCodePtr(pmpPINVOKE.PMPClient_AddDBSRequest__SWIG_4(swigCPtr, topicname, parampairs, Name, SN), true);
-    return ret;
+    return new PMPErrorCodePtr(pmpPINVOKE.PMPClient_AddDBSRequest__SWIG_4(swigCPtr, topicname, parampairs, Name, SN), true);
   }
 
   public PMPErrorCodePtr AddDBSRequest(string topicname, string parampairs, string Name) {
-    PMPErrorCodePtr ret = new PMPErrorCodePtr(pmpPINVOKE.PMPClient_AddDBSRequest__SWIG_5(swigCPtr, topicname, parampairs, Name), true);
-    return ret;
+    return new PMPErrorCodePtr(pmpPINVOKE.PMPClient_AddDBSRequest__SWIG_5(swigCPtr, topicname, parampairs, Name), true);
   }
 
   public PMPErrorCodePtr AddDBSRequest(string topicname, string parampairs) {
-    PMPErrorCodePtr ret = new PMPErrorCodePtr(pmpPINVOKE.PMPClient_AddDBSRequest__SWIG_6(swigCPtr, topicname, parampairs), true);
-    return ret;
+    return new PMPErrorCodePtr(pmpPINVOKE.PMPClient_AddDBSRequest__SWIG_6(swigCPtr, topicname, parampairs), true);
   }
 
   public PMPErrorCodePtr QueryDBSRequest(string topicname, string parampairs, string Name, string SN, string CNT) {
-    PMPErrorCodePtr ret = new PMPErrorCodePtr(pmpPINVOKE.PMPClient_QueryDBSRequest__SWIG_0(swigCPtr, topicname, parampairs, Name, SN, CNT), true);
-    return ret;
+    return new PMPErrorCodePtr(pmpPINVOKE.PMPClient_QueryDBSRequest__SWIG_0(swigCPtr, topicname, parampairs, Name, SN, CNT), true);
   }
 
   public PMPErrorCodePtr QueryDBSRequest(string topicname, string parampairs, string Name, string SN) {
-    PMPErrorCodePtr ret = new PMPErrorCodePtr(pmpPINVOKE.PMPClient_QueryDBSRequest__SWIG_1(swigCPtr, topicname, parampairs, Name, SN), true);
-    return ret;
+    return new PMPErrorCodePtr(pmpPINVOKE.PMPClient_QueryDBSRequest__SWIG_1(swigCPtr, topicname, parampairs, Name, SN), true);
   }
 
   public PMPErrorCodePtr QueryDBSRequest(string topicname, string parampairs, string Name) {
-    PMPErrorCodePtr ret = new PMPErrorCodePtr(pmpPINVOKE.PMPClient_QueryDBSRequest__SWIG_2(swigCPtr, topicname, parampairs, Name), true);
-    return ret;
+    return new PMPErrorCodePtr(pmpPINVOKE.PMPClient_QueryDBSRequest__SWIG_2(swigCPtr, topicname, parampairs, Name), true);
   }
 
   public PMPErrorCodePtr QueryDBSRequest(string topicname, string parampairs) {
-    PMPErrorCodePtr ret = new PMPErrorCodePtr(pmpPINVOKE.PMPClient_QueryDBSRequest__SWIG_3(swigCPtr, topicname, parampairs), true);
-    return ret;
+    return new PMPErrorCodePtr(pmpPINVOKE.PMPClient_QueryDBSRequest__SWIG_3(swigCPtr, topicname, parampairs), true);
   }
 
   /// <summary>
   /// dataSize is passed as given; it is not computed from data in this wrapper.
   /// </summary>
   public PMPErrorCodePtr AddDBSRequest(string topicName, string keyName, long sn, long tm, int flag, bool overWrite, uint dataSize, string data) {
-    PMPErrorCodePtr ret = new PMPErrorCodePtr(pmpPINVOKE.PMPClient_AddDBSRequest__SWIG_7(swigCPtr, topicName, keyName, sn, tm, flag, overWrite, dataSize, data), true);
-    return ret;
+    return new PMPErrorCodePtr(pmpPINVOKE.PMPClient_AddDBSRequest__SWIG_7(swigCPtr, topicName, keyName, sn, tm, flag, overWrite, dataSize, data), true);
   }
 
   public PMPErrorCodePtr UpdateDBSRequest(string topicName, string keyName, long sn, long tm, int flag, long ver, uint dataSize, string data) {
-    PMPErrorCodePtr ret = new PMPErrorCodePtr(pmpPINVOKE.PMPClient_UpdateDBSRequest(swigCPtr, topicName, keyName, sn, tm, flag, ver, dataSize, data), true);
-    return ret;
+    return new PMPErrorCodePtr(pmpPINVOKE.PMPClient_UpdateDBSRequest(swigCPtr, topicName, keyName, sn, tm, flag, ver, dataSize, data), true);
   }
 
   public PMPErrorCodePtr QueryDBSRequest(string topicName, string keyName, long sn, int cnt) {
-    PMPErrorCodePtr ret = new PMPErrorCodePtr(pmpPINVOKE.PMPClient_QueryDBSRequest__SWIG_4(swigCPtr, topicName, keyName, sn, cnt), true);
-    return ret;
+    return new PMPErrorCodePtr(pmpPINVOKE.PMPClient_QueryDBSRequest__SWIG_4(swigCPtr, topicName, keyName, sn, cnt), true);
   }
 
   public PMPErrorCodePtr QueryDBSRequest(string topicName, string keyName, long sn, int cnt, long fromTime, long lastTime) {
-    PMPErrorCodePtr ret = new PMPErrorCodePtr(pmpPINVOKE.PMPClient_QueryDBSRequest__SWIG_5(swigCPtr, topicName, keyName, sn, cnt, fromTime, lastTime), true);
-    return ret;
+    return new PMPErrorCodePtr(pmpPINVOKE.PMPClient_QueryDBSRequest__SWIG_5(swigCPtr, topicName, keyName, sn, cnt, fromTime, lastTime), true);
   }
 
   /// <summary>

@@ -113,8 +113,7 @@ public class PMPClientEventsDirector : IDisposable {
     // The lookup always finds at least the base method, so this is true only when a subclass
     // declares its own override with exactly these parameter types; an overload with other types
     // is not detected.
-    bool hasDerivedMethod = methodInfo.DeclaringType.IsSubclassOf(typeof(PMPClientEventsDirector));
-    return hasDerivedMethod;
+    return methodInfo.DeclaringType.IsSubclassOf(typeof(PMPClientEventsDirector));
   }
 
   private void SwigDirectorOnUserEvent(int eventID, int iParam32, long iParam64) {

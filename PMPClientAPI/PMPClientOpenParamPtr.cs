@@ -194,8 +194,7 @@ public class PMPClientOpenParamPtr : IDisposable {
   /// seconds.
   /// </summary>
   public uint GetConnectTimeOut() {
-    uint ret = pmpPINVOKE.PMPClientOpenParamPtr_GetConnectTimeOut(swigCPtr);
-    return ret;
+    return pmpPINVOKE.PMPClientOpenParamPtr_GetConnectTimeOut(swigCPtr);
   }
 
   public void SetConnectTimeOut(uint seconds) {
@@ -219,8 +218,7 @@ public class PMPClientOpenParamPtr : IDisposable {
   }
 
   public uint GetAutoReOpenInterval() {
-    uint ret = pmpPINVOKE.PMPClientOpenParamPtr_GetAutoReOpenInterval(swigCPtr);
-    return ret;
+    return pmpPINVOKE.PMPClientOpenParamPtr_GetAutoReOpenInterval(swigCPtr);
   }
 
   /// <summary>

@@ -129,8 +129,7 @@ public class PMPClientPtr : System.IDisposable {
   }
 
   public bool PostUserEvent(int eventID, int iParam32, long iParam64) {
-    bool ret = pmpPINVOKE.PMPClientPtr_PostUserEvent(swigCPtr, eventID, iParam32, iParam64);
-    return ret;
+    return pmpPINVOKE.PMPClientPtr_PostUserEvent(swigCPtr, eventID, iParam32, iParam64);
   }
 
   /// <summary>

@@ -38,8 +38,7 @@ public class PMPDBSBatchList : IDisposable {
   }
 
   public virtual bool Append(long sn, long tm, int flag, bool overWrite, uint dataSize, string data) {
-    bool ret = pmpPINVOKE.PMPDBSBatchList_Append(swigCPtr, sn, tm, flag, overWrite, dataSize, data);
-    return ret;
+    return pmpPINVOKE.PMPDBSBatchList_Append(swigCPtr, sn, tm, flag, overWrite, dataSize, data);
   }
 
   public virtual void Clear() {

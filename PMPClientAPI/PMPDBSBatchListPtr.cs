@@ -78,8 +78,7 @@ public class PMPDBSBatchListPtr : IDisposable {
   /// Returns false when the native side rejects the entry.
   /// </summary>
   public bool Append(long sn, long tm, int flag, bool overWrite, uint dataSize, string data) {
-    bool ret = pmpPINVOKE.PMPDBSBatchListPtr_Append(swigCPtr, sn, tm, flag, overWrite, dataSize, data);
-    return ret;
+    return pmpPINVOKE.PMPDBSBatchListPtr_Append(swigCPtr, sn, tm, flag, overWrite, dataSize, data);
   }
 
   public void Clear() {

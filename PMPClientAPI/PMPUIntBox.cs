@@ -43,8 +43,7 @@ public class PMPUIntBox : IDisposable {
       pmpPINVOKE.PMPUIntBox_value_set(swigCPtr, value);
     } 
     get {
-      uint ret = pmpPINVOKE.PMPUIntBox_value_get(swigCPtr);
-      return ret;
+      return pmpPINVOKE.PMPUIntBox_value_get(swigCPtr);
     } 
   }
 

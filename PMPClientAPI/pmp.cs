@@ -38,8 +38,7 @@ public class pmp {
   }
 
   public static PMPFieldListPtr PMPCreateFieldList() {
-    PMPFieldListPtr ret = new PMPFieldListPtr(pmpPINVOKE.PMPCreateFieldList(), true);
-    return ret;
+    return new PMPFieldListPtr(pmpPINVOKE.PMPCreateFieldList(), true);
   }
 
   /// <summary>
@@ -47,23 +46,19 @@ public class pmp {
   /// native entry point with no length.
   /// </summary>
   public static PMPJsonMessagePtr PMPCreateJsonMessage(string txt, int txtLen) {
-    PMPJsonMessagePtr ret = new PMPJsonMessagePtr(pmpPINVOKE.PMPCreateJsonMessage__SWIG_0(txt, txtLen), true);
-    return ret;
+    return new PMPJsonMessagePtr(pmpPINVOKE.PMPCreateJsonMessage__SWIG_0(txt, txtLen), true);
   }
 
   public static PMPJsonMessagePtr PMPCreateJsonMessage(string txt) {
-    PMPJsonMessagePtr ret = new PMPJsonMessagePtr(pmpPINVOKE.PMPCreateJsonMessage__SWIG_1(txt), true);
-    return ret;
+    return new PMPJsonMessagePtr(pmpPINVOKE.PMPCreateJsonMessage__SWIG_1(txt), true);
   }
 
   public static PMPJsonMessageCreatorPtr PMPCreateJsonMessageCreator() {
-    PMPJsonMessageCreatorPtr ret = new PMPJsonMessageCreatorPtr(pmpPINVOKE.PMPCreateJsonMessageCreator(), true);
-    return ret;
+    return new PMPJsonMessageCreatorPtr(pmpPINVOKE.PMPCreateJsonMessageCreator(), true);
   }
 
   public static PMPDBSCommandPtr PMPCreateDBStoreMessage() {
-    PMPDBSCommandPtr ret = new PMPDBSCommandPtr(pmpPINVOKE.PMPCreateDBStoreMessage(), true);
-    return ret;
+    return new PMPDBSCommandPtr(pmpPINVOKE.PMPCreateDBStoreMessage(), true);
   }
 
   /// <summary>
@@ -128,8 +123,7 @@ public class pmp {
   /// dispose it.
   /// </summary>
   public static PMPJsonMessageCreatorPtr BatchAddRequestInit() {
-    PMPJsonMessageCreatorPtr ret = new PMPJsonMessageCreatorPtr(pmpPINVOKE.BatchAddRequestInit(), true);
-    return ret;
+    return new PMPJsonMessageCreatorPtr(pmpPINVOKE.BatchAddRequestInit(), true);
   }
 
   /// <summary>
@@ -211,8 +205,7 @@ public class pmp {
   }
 
   public static PMPDBSCommandPtr CreateRemoveRequest(string tpcName, long sn, int count) {
-    PMPDBSCommandPtr ret = new PMPDBSCommandPtr(pmpPINVOKE.CreateRemoveRequest(tpcName, sn, count), true);
-    return ret;
+    return new PMPDBSCommandPtr(pmpPINVOKE.CreateRemoveRequest(tpcName, sn, count), true);
   }
 
   public static int CheckRemoveReply(PMPDBSCommandPtr reply) {
@@ -222,8 +215,7 @@ public class pmp {
   }
 
   public static PMPDBSCommandPtr CreateRemoveByTimeRequest(string tpcName, long timeBegin, long timeEnd, long sn, int count) {
-    PMPDBSCommandPtr ret = new PMPDBSCommandPtr(pmpPINVOKE.CreateRemoveByTimeRequest(tpcName, timeBegin, timeEnd, sn, count), true);
-    return ret;
+    return new PMPDBSCommandPtr(pmpPINVOKE.CreateRemoveByTimeRequest(tpcName, timeBegin, timeEnd, sn, count), true);
   }
 
   public static int CheckRemoveByTimeReply(PMPDBSCommandPtr reply) {
@@ -233,8 +225,7 @@ public class pmp {
   }
 
   public static PMPDBSCommandPtr CreateRemoveTopicRequest(string tpcName) {
-    PMPDBSCommandPtr ret = new PMPDBSCommandPtr(pmpPINVOKE.CreateRemoveTopicRequest(tpcName), true);
-    return ret;
+    return new PMPDBSCommandPtr(pmpPINVOKE.CreateRemoveTopicRequest(tpcName), true);
   }
 
   public static int CheckRemoveTopicReply(PMPDBSCommandPtr reply) {
@@ -244,13 +235,11 @@ public class pmp {
   }
 
   public static PMPDBSCommandPtr CreateQueryMessageRequest(string tpcName, long sn, int count) {
-    PMPDBSCommandPtr ret = new PMPDBSCommandPtr(pmpPINVOKE.CreateQueryMessageRequest(tpcName, sn, count), true);
-    return ret;
+    return new PMPDBSCommandPtr(pmpPINVOKE.CreateQueryMessageRequest(tpcName, sn, count), true);
   }
 
   public static PMPDBSCommandPtr CreateQueryMessageByTimeRequest(string tpcName, long sn, int count, long timeBegin, long timeEnd) {
-    PMPDBSCommandPtr ret = new PMPDBSCommandPtr(pmpPINVOKE.CreateQueryMessageByTimeRequest(tpcName, sn, count, timeBegin, timeEnd), true);
-    return ret;
+    return new PMPDBSCommandPtr(pmpPINVOKE.CreateQueryMessageByTimeRequest(tpcName, sn, count, timeBegin, timeEnd), true);
   }
 
   public static int CheckQueryMessageReply(PMPDBSCommandPtr reply) {
@@ -260,8 +249,7 @@ public class pmp {
   }
 
   public static PMPDBSCommandPtr CreateQueryTopicRequest(string tpcName, long timeBegin, long timeEnd) {
-    PMPDBSCommandPtr ret = new PMPDBSCommandPtr(pmpPINVOKE.CreateQueryTopicRequest(tpcName, timeBegin, timeEnd), true);
-    return ret;
+    return new PMPDBSCommandPtr(pmpPINVOKE.CreateQueryTopicRequest(tpcName, timeBegin, timeEnd), true);
   }
 
   public static int CheckQueryTopicRequestReply(PMPDBSCommandPtr reply) {
@@ -271,8 +259,7 @@ public class pmp {
   }
 
   public static PMPDBSCommandPtr CreateQueryTopicListRequest(string tpcName, string startTopic, int count) {
-    PMPDBSCommandPtr ret = new PMPDBSCommandPtr(pmpPINVOKE.CreateQueryTopicListRequest(tpcName, startTopic, count), true);
-    return ret;
+    return new PMPDBSCommandPtr(pmpPINVOKE.CreateQueryTopicListRequest(tpcName, startTopic, count), true);
   }
 
   public static int CheckQueryTopicListRequestReply(PMPDBSCommandPtr reply) {
@@ -287,8 +274,7 @@ public class pmp {
   /// native client may use it.
   /// </summary>
   public static PMPClientPtr PMPCreateClient(PMPClientEvents events, PMPEventModel em) {
-    PMPClientPtr ret = new PMPClientPtr(pmpPINVOKE.PMPCreateClient(PMPClientEvents.getCPtr(events), (int)em), true);
-    return ret;
+    return new PMPClientPtr(pmpPINVOKE.PMPCreateClient(PMPClientEvents.getCPtr(events), (int)em), true);
   }
 
   /// <summary>
