@@ -1,7 +1,6 @@
 // Stand-in for the native PMP client library (PMPClientAPI.PInvoke.dll), written from the C#
 // binding's callers; it is not the real product. The client, its settings, events and messages.
 #include "pmp.hpp"
-#include <netdb.h>
 #include <poll.h>
 #include <fcntl.h>
 #include <unistd.h>
@@ -294,10 +293,8 @@ struct PMPClient : Obj {
     return error(EV_OK);
   }
   int connectTo(const std::string& address, std::string& why) {
-    size_t colon = address.rfind(':');
-    addrinfo hints{}, *res = nullptr;
-    hints.ai_socktype = SOCK_STREAM;
-    if (colon == std::string::npos || getaddrinfo(address.substr(0, colon).c_str(), address.c_str() + colon + 1, &hints, &res)) {
+    addrinfo* res = resolve(address);
+    if (!res) {
       why = "bad address " + address;
       return -1;
     }

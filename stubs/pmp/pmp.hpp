@@ -2,6 +2,7 @@
 // callers (PMPClientAPI); it is not the real product. Shared declarations.
 #pragma once
 #include <nlohmann/json.hpp>
+#include <netdb.h>
 #include <sys/socket.h>
 #include <cstring>
 #include <memory>
@@ -26,6 +27,18 @@ enum { CAT_UNKNOWN, CAT_HISTOCIALDATA };
 // JSON as text; bytes that are not UTF-8 (a string cut by its length) become U+FFFD.
 inline std::string jsonText(const json& j, int indent = -1) {
   return j.dump(indent, ' ', false, json::error_handler_t::replace);
+}
+
+// HOST:PORT as a TCP address, for the client and the server; null when it has no port or does not
+// resolve. The caller frees it with freeaddrinfo.
+inline addrinfo* resolve(const std::string& address, int flags = 0) {
+  size_t colon = address.rfind(':');
+  addrinfo hints{}, *res = nullptr;
+  hints.ai_socktype = SOCK_STREAM;
+  hints.ai_flags = flags;
+  if (colon == std::string::npos || getaddrinfo(address.substr(0, colon).c_str(), address.c_str() + colon + 1, &hints, &res))
+    return nullptr;
+  return res;
 }
 
 // The wire: one JSON value a line over TCP, the stand-in's own format.

@@ -4,7 +4,6 @@
 // queries in memory until it is killed.
 #include "pmp.hpp"
 #include <arpa/inet.h>
-#include <netdb.h>
 #include <unistd.h>
 #include <algorithm>
 #include <chrono>
@@ -208,11 +207,8 @@ static void serve(std::shared_ptr<Connection> c) {
 
 int main(int argc, char** argv) {
   std::string address = argc > 1 ? argv[1] : "";
-  size_t colon = address.rfind(':');
-  addrinfo hints{}, *res = nullptr;
-  hints.ai_socktype = SOCK_STREAM;
-  hints.ai_flags = AI_PASSIVE;
-  if (colon == std::string::npos || getaddrinfo(address.substr(0, colon).c_str(), address.c_str() + colon + 1, &hints, &res)) {
+  addrinfo* res = resolve(address, AI_PASSIVE);
+  if (!res) {
     fprintf(stderr, "usage: pmpserver HOST:PORT, port 0 for a free one\n");
     return 2;
   }
@@ -227,7 +223,7 @@ int main(int argc, char** argv) {
     return 1;
   }
   int port = ntohs(sa.ss_family == AF_INET ? ((sockaddr_in&)sa).sin_port : ((sockaddr_in6&)sa).sin6_port);
-  printf("listening on %s:%d\n", address.substr(0, colon).c_str(), port);
+  printf("listening on %s:%d\n", address.substr(0, address.rfind(':')).c_str(), port);
   fflush(stdout);
   for (;;) {
     int fd = accept(s, nullptr, nullptr);
