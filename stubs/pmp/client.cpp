@@ -97,7 +97,7 @@ static std::shared_ptr<PMPClientMessage> clientMessage(const json& j) {
     d->payload = fieldStorage({{"Key", r.value("key", "")}, {"SN", std::to_string(r.value("sn", 0LL))},
                                {"Time", std::to_string(r.value("time", 0LL))}, {"Flag", std::to_string(r.value("flag", 0LL))},
                                {"Version", std::to_string(r.value("version", 0LL))},
-                               {"Data", data.is_string() ? data.get<std::string>() : data.dump()}});
+                               {"Data", data.is_string() ? data.get<std::string>() : jsonText(data)}});
     m->items.push_back(d);
   }
   return m;
