@@ -152,7 +152,8 @@ static const char* bytes(PMPJsonMessage* o, json* v) {
 }
 static unsigned size(json* v) { return !v ? 0 : v->is_string() ? v->get_ref<std::string&>().size() : jsonText(*v).size(); }
 static int format(const json* v) {
-  return !v ? 0 : v->is_object() ? 1 : v->is_array() ? 2 : v->is_string() ? 3 : v->is_number() ? 4 : v->is_boolean() ? 5 : 0;
+  return !v ? JF_NULL : v->is_object() ? JF_OBJECT : v->is_array() ? JF_ARRAY : v->is_string() ? JF_STRING
+       : v->is_number() ? JF_INTEGER : v->is_boolean() ? JF_BOOLEAN : JF_NULL;
 }
 static bool read(const json* v, std::string& out) { return v && v->is_string() && (out = v->get<std::string>(), true); }
 static bool read(const json* v, bool& out) { return v && v->is_boolean() && (out = v->get<bool>(), true); }
